@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Welnevel.EventSystem.Model.BLOs.Base;
-using Welnevel.EventSystem.Model.Contracts;
 using Welnevel.EventSystem.Model.Entities;
-using Welnevel.EventSystem.Model.UnitOfWork.EF;
 
 namespace Welnevel.EventSystem.Model.BLOs
 {

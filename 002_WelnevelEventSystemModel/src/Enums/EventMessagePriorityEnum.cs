@@ -1,0 +1,7 @@
+namespace Welnevel.EventSystem.Model.Enums
+{
+	public enum EventMessagePriorityEnum
+	{
+		Normal
+	}
+}

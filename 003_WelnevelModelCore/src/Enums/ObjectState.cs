@@ -1,0 +1,7 @@
+namespace Welnevel.Model.Core.Enums
+{
+	public enum ObjectState
+	{
+		New
+	}
+}
