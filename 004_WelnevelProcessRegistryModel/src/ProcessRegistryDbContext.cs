@@ -2,7 +2,6 @@ using System;
 using System.Data.Entity;
 using System.Linq;
 using Welnevel.Model.Core.Infrastructure.API;
-using Welnevel.ProcessRegistry.Model.Entities;
 
 namespace Welnevel.ProcessRegistry.Model
 {
@@ -12,10 +11,6 @@ namespace Welnevel.ProcessRegistry.Model
 			: base(nameOrConnectionString)
 		{
 		}
-
-		public DbSet<Process> Processes { get; set; }
-
-		public DbSet<ProcessType> ProcessTypes { get; set; }
 
 		/// <summary>
 		/// Applies every entity mapper declared in the assembly of the concrete context.
