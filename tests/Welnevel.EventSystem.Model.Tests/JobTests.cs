@@ -1,5 +1,7 @@
 using System;
+using System.Data.Common;
 using System.Data.Entity;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using Welnevel.EventSystem.Model.BLOs;
 using Welnevel.EventSystem.Model.Entities;
@@ -118,6 +120,37 @@ namespace Welnevel.EventSystem.Model.Tests
             Assert.Equal(EventMessageStateEnum.Failed, Read(second).State);
             Assert.Equal(EventMessageStateEnum.Discarded, Read(third).State);
             Assert.Equal(EventMessageStateEnum.Canceled, Read(fourth).State);
+
+            // Another process starts the message after this one has read it.
+            var contested = SaveMessage();
+            var otherProcess = RegisterProcess(8);
+            var startElsewhere = new BeforeSecondQuery(() => Messages.Start(new[] { contested.Id }, otherProcess.Id));
+            DbInterception.Add(startElsewhere);
+            try { Messages.Start(new[] { contested.Id }, process.Id); }
+            finally { DbInterception.Remove(startElsewhere); }
+            Assert.Equal(otherProcess.Id, Read(contested).ReceiverProcessId);
+        }
+
+        /// <summary>
+        /// Runs an action once, just before the second query, as a concurrent caller would.
+        /// </summary>
+        private class BeforeSecondQuery : DbCommandInterceptor
+        {
+            private Action action;
+            private int queries;
+
+            public BeforeSecondQuery(Action action)
+            {
+                this.action = action;
+            }
+
+            public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
+            {
+                if (++queries != 2 || action == null) return;
+                var run = action;
+                action = null;
+                run();
+            }
         }
 
         [Fact]

@@ -277,14 +277,13 @@ namespace Welnevel.EventSystem.Model.BLOs
                 if (messages.Count == 0) return;
                 foreach (var msg in messages)
                 {
+                    // The entity is reloaded before the check, so the check runs on the stored
+                    // row and not on the copy read above, which another process may have changed.
+                    repo.GetStore<EventMessage>().Reload(msg);
                     // Messages that fail the check are skipped without notice, so a batch can
                     // partly apply and the caller is not told which ids changed.
                     if (CanChangeState(msg, toState, p))
                     {
-                        // The entity is reloaded after the check, so the new field values are
-                        // applied to the stored row while the check ran on the copy read in the
-                        // same unit of work.
-                        repo.GetStore<EventMessage>().Reload(msg);
                         msg.State = toState;
                         msg.IsAbortRequested = false;
                         switch(toState)
