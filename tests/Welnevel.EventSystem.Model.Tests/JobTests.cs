@@ -136,7 +136,7 @@ namespace Welnevel.EventSystem.Model.Tests
         /// </summary>
         private class BeforeSecondQuery : DbCommandInterceptor
         {
-            private Action action;
+            private readonly Action action;
             private int queries;
 
             public BeforeSecondQuery(Action action)
@@ -146,10 +146,8 @@ namespace Welnevel.EventSystem.Model.Tests
 
             public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
             {
-                if (++queries != 2 || action == null) return;
-                var run = action;
-                action = null;
-                run();
+                // The action's own queries count on past 2, so it runs once.
+                if (++queries == 2) action();
             }
         }
 
