@@ -1,12 +1,6 @@
 using System;
-
 using System.Collections.Generic;
-
-
-
-
 using System.Windows.Controls;
-
 using System.Windows.Media;
 
 namespace WELNEVEL.Commons.FontIcons.FontAwesome
