@@ -61,11 +61,10 @@ namespace Welnevel.EventSystem.Model.Repositories
         {
             // DateTime.Now is read on the local clock, so postponed messages become due by local
             // time.
-            var e1 = GetAllByParam(repository, paramName, paramValue)
+            return GetAllByParam(repository, paramName, paramValue)
                 .Where(e => (e.Postponed == null || e.Postponed <= DateTime.Now)
                             && (e.State == EventMessageStateEnum.Waiting || e.State == EventMessageStateEnum.Processed))
                 .OrderBy(e => e.Postponed).ThenBy(e => e.Id);
-            return e1;
         }
 
         public static IQueryable<EventMessage> GetAllUnFinishedOrFailedBySenderUser(this IGenericRepository<EventMessage> repository, int senderUserId, DateTime? youngerThen = null)
@@ -92,8 +91,7 @@ namespace Welnevel.EventSystem.Model.Repositories
         public static IQueryable<EventMessage> GetByIdsWithSubjectAndParameters(this IGenericRepository<EventMessage> repository, int[] ids)
         {
             // An empty ids array yields an empty result.
-            var q = repository.All().Include(e => e.Subject).Include(e => e.Parameters).Where(e => ids.Contains(e.Id)).OrderByDescending(e => e.Id);
-            return q;
+            return repository.All().Include(e => e.Subject).Include(e => e.Parameters).Where(e => ids.Contains(e.Id)).OrderByDescending(e => e.Id);
         }
     }
 }
