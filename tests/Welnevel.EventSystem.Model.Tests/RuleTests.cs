@@ -11,7 +11,7 @@ using Xunit;
 namespace Welnevel.EventSystem.Model.Tests
 {
     /// <summary>
-    /// The rules and branches that the jobs rest on.
+    /// The rules and branches that those uses rest on.
     /// </summary>
     public class RuleTests : EventSystemTest
     {

@@ -13,9 +13,9 @@ using Xunit;
 namespace Welnevel.EventSystem.Model.Tests
 {
     /// <summary>
-    /// One test for each job of the model, run as a caller runs it.
+    /// One test for each use of the model, run as a caller runs it.
     /// </summary>
-    public class JobTests : EventSystemTest
+    public class UsageTests : EventSystemTest
     {
         [Fact]
         public void UnitOfWork_HandsOutTheModelsRepositories_AndSaves()
@@ -40,7 +40,7 @@ namespace Welnevel.EventSystem.Model.Tests
             var subject = AddSubject("Import");
             var message = Messages.Create("IMPORT", null, 42);
             Messages.AddParameter(message, "file", "a.txt");
-            Messages.AddParameter(message, "count", (object)3);
+            Messages.AddParameter(message, "count", 3);
             Save(message);
 
             var stored = ReadAll<EventMessage>().Single();
